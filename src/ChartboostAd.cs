@@ -1,0 +1,9 @@
+#if chartboost
+using ChartboostSDK;
+#endif
+using UnityEngine;
+
+[DisallowMultipleComponent]
+public class ChartboostAd : MonoBehaviour
+{
+}
