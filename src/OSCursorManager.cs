@@ -4,7 +4,7 @@ using UnityEngine;
 public class OSCursorManager : MonoBehaviour
 {
     /// <summary>
-    /// Nothing here reads this field, so setting it alone changes no cursor behaviour.
+    /// Start shows the OS cursor when this is ENABLED and hides it when DISABLED.
     /// </summary>
     public CursorStatus status;
     public enum CursorStatus
@@ -14,5 +14,6 @@ public class OSCursorManager : MonoBehaviour
     }
     void Start() 
     {
+        Cursor.visible = status == CursorStatus.ENABLED;
     }
 }

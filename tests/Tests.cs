@@ -1,0 +1,16 @@
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using UnityEngine;
+
+[TestClass]
+public class Tests
+{
+    [TestMethod]
+    public void RedColorIsOpaqueRed() => Assert.AreEqual(new Color(1, 0, 0, 1), Colors.redColor);
+
+    [TestMethod]
+    public void StartHidesCursorWhenDisabled()
+    {
+        new OSCursorManager { status = OSCursorManager.CursorStatus.DISABLED }.SendMessage("Start");
+        Assert.IsFalse(Cursor.visible);
+    }
+}
