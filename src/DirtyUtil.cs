@@ -3,9 +3,12 @@ using UnityEngine;
 public class DirtyUtil
 {
     /// <summary>
-    /// Empty body, so calling this never marks a scene dirty.
+    /// Marks the open scenes dirty in the editor, so that they get saved.
     /// </summary>
     public static void MarkSceneDirty()
     {
+#if UNITY_EDITOR
+        UnityEditor.SceneManagement.EditorSceneManager.MarkAllScenesDirty();
+#endif
     }
 }

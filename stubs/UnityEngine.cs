@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine and editor: only the members that this project calls.
+// Stand-in for the Unity engine and editor.
 using System;
 namespace UnityEngine
 {
@@ -18,3 +18,13 @@ namespace UnityEngine
 }
 namespace UnityEngine.UI { }
 namespace SRF { }
+namespace UnityEditor.SceneManagement
+{
+    public class Scene { public bool isDirty; }
+    public static class EditorSceneManager
+    {
+        static Scene scene = new();
+        public static Scene GetActiveScene() => scene;
+        public static void MarkAllScenesDirty() => scene.isDirty = true;
+    }
+}

@@ -1,4 +1,5 @@
 using Microsoft.VisualStudio.TestTools.UnitTesting;
+using UnityEditor.SceneManagement;
 using UnityEngine;
 
 [TestClass]
@@ -12,5 +13,12 @@ public class Tests
     {
         new OSCursorManager { status = OSCursorManager.CursorStatus.DISABLED }.SendMessage("Start");
         Assert.IsFalse(Cursor.visible);
+    }
+
+    [TestMethod]
+    public void MarkSceneDirtyMarksActiveScene()
+    {
+        DirtyUtil.MarkSceneDirty();
+        Assert.IsTrue(EditorSceneManager.GetActiveScene().isDirty);
     }
 }
